@@ -96,13 +96,11 @@ public class ColorPlayer : MonoBehaviour
         if (playerHP <= 50)
         {
             colorgamemanager.under50 = true;
-            // Reset on every frame at or below 50 HP, so this counter stays at 0 for as long as HP
-            // remains low.
-            colorgamemanager.under50distance = 0;
         }
         else
         {
             colorgamemanager.under50 = false;
+            colorgamemanager.under50distance = 0;
         }
     }
     private void ChangeShape() // 플레이어 모양전환

@@ -78,11 +78,11 @@ public class HardPlayer : MonoBehaviour
         if (playerHP <= 50)
         {
             hardgamemanager.under50 = true;
-            hardgamemanager.under50distance = 0;
         }
         else
         {
             hardgamemanager.under50 = false;
+            hardgamemanager.under50distance = 0;
         }
     }
     private void ChangeShape() // 플레이어 모양전환
@@ -163,15 +163,13 @@ public class HardPlayer : MonoBehaviour
             hardgamemanager.ButtonClickAnimation();
         }
     }
-    /// <summary>
-    /// Unlike IncreaseShape, this plays no button animation.
-    /// </summary>
     public void DecreaseShape() // 모양을 줄이는 함수
     {
         if (!Pause.pausing)
         {
             PlayerShape -= 1;
             _soundmager[0].GetComponent<AudioSource>().Play();
+            hardgamemanager.ButtonClickAnimation2();
         }
     }
     public IEnumerator Shake(float duration, float magnitude)
