@@ -75,11 +75,11 @@ public static class Program
     static string Describe(GameObject o)
     {
         string what = "";
-        if (o.GetComponent<Text>() is Text t && t != null) what += $" text \"{t.text}\" alpha {t.color.a:0.##}";
-        if (o.GetComponent<Image>() is Image i && i != null) what += $" image fill {i.fillAmount:0.##} alpha {i.color.a:0.##}";
-        if (o.GetComponent<SpriteRenderer>() is SpriteRenderer s && s != null)
+        if (o.GetComponent<Text>() is Text t) what += $" text \"{t.text}\" alpha {t.color.a:0.##}";
+        if (o.GetComponent<Image>() is Image i) what += $" image fill {i.fillAmount:0.##} alpha {i.color.a:0.##}";
+        if (o.GetComponent<SpriteRenderer>() is SpriteRenderer s)
             what += $" sprite {s.sprite?.name ?? "none"} colour ({s.color.r:0.##}, {s.color.g:0.##}, {s.color.b:0.##})";
-        if (o.GetComponent<ShapeObj>() is ShapeObj shape && shape != null)
+        if (o.GetComponent<ShapeObj>() is ShapeObj shape)
             what += $" shape {shape.objshape} colour {shape.ObjShapeColor} x {o.transform.position.x:0.00}";
         return what == "" ? null : ":" + what;
     }

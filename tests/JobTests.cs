@@ -60,6 +60,8 @@ public class JobTests
         int passed = save.Normal_Circle_Through + save.Normal_WaterDrop_Through + save.Normal_Triangle_Through
             + save.Normal_Square_Through + save.Normal_Pentagon_Through;
         Assert.Equal((71f, 1, 1, shape.objshape <= 5 ? 1 : 0), (player.playerHP, Player.combo, save.Normal_Combo, passed));
+        Assert.True(Meet(false) == null);
+        Assert.Equal((41f, 0, "Hurt"), (player.playerHP, Player.combo, Object("PlayerShape").GetComponent<Animator>().lastTrigger));
         while (player.playerHP > 0) Meet(false);
         Assert.False(player.DieWin.activeSelf);
         Do("wait 0.6");

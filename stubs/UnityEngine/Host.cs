@@ -75,11 +75,10 @@ namespace UnityStandIn
         public static void RunSeconds(float seconds) => Run((int)Math.Round(seconds / Step));
 
         /// <summary>The first component of that type on an active object of the current scene.</summary>
-        public static T Find<T>() where T : Component =>
-            objects.Where(o => o.activeInHierarchy).Select(o => o.GetComponent<T>()).FirstOrDefault(c => c != null);
-
         public static Component Find(Type type) =>
             objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components).FirstOrDefault(type.IsInstanceOfType);
+
+        public static T Find<T>() where T : Component => (T)Find(typeof(T));
 
         /// <summary>The best score reported to a leaderboard, or null.</summary>
         public static long? Score(string board) => boards.TryGetValue(board, out long s) ? s : null;

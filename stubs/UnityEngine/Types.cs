@@ -91,7 +91,7 @@ namespace UnityEngine
     public static class Random
     {
         public static float Range(float min, float max) => min + (float)Host.random.NextDouble() * (max - min);
-        public static int Range(int min, int max) => max <= min ? min : Host.random.Next(min, max);
+        public static int Range(int min, int max) => Host.random.Next(min, max);
     }
 
     public static class JsonUtility
