@@ -16,7 +16,7 @@ public class JobTests
         Assert.Equal(0, Saved().Total_Play);
         Assert.Equal((1280, 720, true), (Screen.width, Screen.height, Screen.fullScreen));
         Assert.True(Social.localUser.authenticated);
-        Assert.True(Find<VideoPlayer>().isPlaying);
+        Assert.True(Host.Find<VideoPlayer>().isPlaying);
         Do("wait 0.9");
         Assert.True(Object("BackGround").activeSelf);
         Do("wait 0.1");
@@ -44,7 +44,7 @@ public class JobTests
         Assert.Equal("1.Loading", Host.Scene);
         Do("wait 1");
         Assert.Equal("3.Hard", Host.Scene);
-        Assert.NotNull(Find<HardPlayer>());
+        Assert.NotNull(Host.Find<HardPlayer>());
         Assert.Equal(1, Saved().Total_Play);
     }
 
@@ -52,7 +52,7 @@ public class JobTests
     public void NormalModePassesHurtsAndEnds()
     {
         Start("2.Normal");
-        Player player = Find<Player>();
+        Player player = Host.Find<Player>();
         Meet(false);
         Assert.Equal((70f, 0, false), (player.playerHP, Player.combo, player.Nocrash));
         ShapeObj shape = Meet(true);
@@ -67,9 +67,9 @@ public class JobTests
         Do("wait 0.6");
         Assert.True(player.DieWin.activeSelf);
         Assert.Equal(0f, Time.timeScale);
-        float distance = Find<NormalGameManager>().Distance;
+        float distance = Host.Find<NormalGameManager>().Distance;
         Do("wait 1");
-        Assert.Equal(distance, Find<NormalGameManager>().Distance);
+        Assert.Equal(distance, Host.Find<NormalGameManager>().Distance);
         Assert.Equal(((int)distance).ToString() + "M", Object("DistanceText").GetComponent<Text>().text);
         Assert.Equal(distance, Saved().Normal_Distance);
         Assert.True(Saved().Cumulative_Distance >= distance);
@@ -80,14 +80,14 @@ public class JobTests
     public void HardModePassesHurtsAndEnds()
     {
         Start("3.Hard");
-        HardPlayer player = Find<HardPlayer>();
+        HardPlayer player = Host.Find<HardPlayer>();
         Meet(false);
         Meet(true);
         Assert.Equal((71f, 1, 1), (player.playerHP, HardPlayer.combo, Saved().Hard_Combo));
         while (player.playerHP > 0) Meet(false);
         Do("wait 0.6");
         Assert.True(player.DieWin.activeSelf);
-        float distance = Find<HardGameManager>().Distance;
+        float distance = Host.Find<HardGameManager>().Distance;
         Assert.Equal(distance, Saved().Hard_Distance);
         Assert.Equal((long)distance, Host.Score("YOUR_HARD_MODE_LEADERBOARD_ID"));
     }
@@ -96,7 +96,7 @@ public class JobTests
     public void ColorModeNeedsShapeAndColour()
     {
         Start("4.Color");
-        ColorPlayer player = Find<ColorPlayer>();
+        ColorPlayer player = Host.Find<ColorPlayer>();
         ShapeObj shape = Meet(true, matchColor: false);
         Assert.Equal((70f, 0), (player.playerHP, ColorPlayer.combo));
         Assert.True(shape == null);
@@ -109,17 +109,17 @@ public class JobTests
     {
         Start("2.Normal");
         Do("tap Pause._Pausing");
-        float distance = Find<NormalGameManager>().Distance;
+        float distance = Host.Find<NormalGameManager>().Distance;
         Do("wait 1");
-        Assert.Equal((0f, true, distance), (Time.timeScale, Object("PauseWindow").activeSelf, Find<NormalGameManager>().Distance));
+        Assert.Equal((0f, true, distance), (Time.timeScale, Object("PauseWindow").activeSelf, Host.Find<NormalGameManager>().Distance));
         Do("tap Player.IncreaseShape");
-        Assert.Equal(1, Find<Player>().PlayerShape);
+        Assert.Equal(1, Host.Find<Player>().PlayerShape);
         Do("tap Pause._Pausing", "wait 0.1");
         Assert.Equal((1f, false), (Time.timeScale, Object("PauseWindow").activeSelf));
-        Assert.True(Find<NormalGameManager>().Distance > distance);
-        Player first = Find<Player>();
+        Assert.True(Host.Find<NormalGameManager>().Distance > distance);
+        Player first = Host.Find<Player>();
         Do("tap Pause.Restart", "wait 0.1");
-        Assert.True(first == null && Find<Player>() != null);
+        Assert.True(first == null && Host.Find<Player>() != null);
         Do("tap Pause.Restart2", "wait 0.1");
         Assert.Equal("3.Hard", Host.Scene);
         Do("tap Pause.Restart3", "wait 0.1");
@@ -134,7 +134,7 @@ public class JobTests
     public void AchievementsUnlockOneAFrameWithAPopUp()
     {
         Start(save: "{\"Normal_Combo\":35}");
-        SaveManager save = Find<SaveManager>();
+        SaveManager save = Host.Find<SaveManager>();
         Assert.Equal((true, false), (save.Normal_Combo10, save.Normal_Combo20));
         Do("wait 0.04");
         Assert.Equal((true, true, false, 3), (save.Normal_Combo30, save.Normal_Combo20, save.Normal_Combo40, save.Achivement_Count));
@@ -153,7 +153,7 @@ public class JobTests
     {
         Start(save: "{\"Normal_Combo\":12,\"Normal_Combo10\":true}");
         Do("tap MainManager.AchivementBoard", "wait 0.1");
-        Transform[] rows = Find<AchivementText>().EngAchivementtt;
+        Transform[] rows = Host.Find<AchivementText>().EngAchivementtt;
         Assert.Equal("10", rows[0].GetChild(0).GetChild(0).GetComponent<Text>().text);
         Assert.True(rows[0].GetChild(1).gameObject.activeSelf);
         Assert.Equal("12 / 20", rows[1].GetChild(0).GetChild(0).GetComponent<Text>().text);
@@ -165,11 +165,8 @@ public class JobTests
     {
         Start();
         Do("tap MainManager.GameStart");
-        Host.Reset(Folder);
-        Scenes.Register();
-        Host.Load("0.Main");
-        Host.Frame();
-        Assert.Equal(1, Find<SaveManager>().Total_Play);
+        Open("0.Main");
+        Assert.Equal(1, Host.Find<SaveManager>().Total_Play);
     }
 
     [Fact]

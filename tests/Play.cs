@@ -24,6 +24,12 @@ static class Play
         SoundManager._SoundManagerisActive = SoundManager._BgmManagerisActive = true;
         Folder = Directory.CreateTempSubdirectory().FullName;
         if (save != null) File.WriteAllText(Path.Combine(Folder, "AchivementSave.txt"), save);
+        Open(scene);
+    }
+
+    /// <summary>Starts the engine afresh on the current save folder and runs the scene's first frame.</summary>
+    public static void Open(string scene)
+    {
         Host.Reset(Folder);
         Scenes.Register();
         Host.Load(scene);
@@ -50,8 +56,6 @@ static class Play
         JsonUtility.FromJson<AchivementData>(File.ReadAllText(Path.Combine(Folder, "AchivementSave.txt")));
 
     public static GameObject Object(string name) => Host.Objects.First(o => o.name == name);
-
-    public static T Find<T>() where T : Component => Host.Find<T>();
 
     /// <summary>
     /// Waits for the next shape to come, taps the player's buttons so that its shape (and, in

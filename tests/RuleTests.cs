@@ -9,9 +9,9 @@ public class RuleTests
     public void HardUnder50DistanceGrowsAtLowHpAndRestartsAbove()
     {
         Start("3.Hard");
-        HardPlayer player = Find<HardPlayer>();
-        HardGameManager manager = Find<HardGameManager>();
-        SaveManager save = Find<SaveManager>();
+        HardPlayer player = Host.Find<HardPlayer>();
+        HardGameManager manager = Host.Find<HardGameManager>();
+        SaveManager save = Host.Find<SaveManager>();
         Meet(false);
         Meet(false);
         Assert.Equal(40f, player.playerHP);
@@ -29,8 +29,8 @@ public class RuleTests
     public void NoCrashDistanceStopsAtTheFirstCrash()
     {
         Start("2.Normal");
-        NormalGameManager manager = Find<NormalGameManager>();
-        SaveManager save = Find<SaveManager>();
+        NormalGameManager manager = Host.Find<NormalGameManager>();
+        SaveManager save = Host.Find<SaveManager>();
         Meet(true);
         Assert.Equal(manager.Distance, save.NoCrash_Distance);
         Meet(false);
@@ -44,14 +44,14 @@ public class RuleTests
     public void ShapesAndColoursWrapBothWays()
     {
         Start("4.Color");
-        ColorPlayer color = Find<ColorPlayer>();
+        ColorPlayer color = Host.Find<ColorPlayer>();
         for (int i = 0; i < 6; i++) Do("tap ColorPlayer.IncreaseShape");
         for (int i = 0; i < 7; i++) Do("tap ColorPlayer.ColorShape");
         Do("wait 0.02");
         Assert.Equal((1, 1), (color.PlayerShape, color.playershapecolorint));
         Start("3.Hard");
         Do("tap HardPlayer.DecreaseShape", "wait 0.02");
-        Assert.Equal(6, Find<HardPlayer>().PlayerShape);
+        Assert.Equal(6, Host.Find<HardPlayer>().PlayerShape);
         Assert.Equal("Hexagon", Object("PlayerShape").GetComponent<UnityEngine.SpriteRenderer>().sprite.name);
         Assert.Equal("Click", Object("LeftArrow").GetComponent<UnityEngine.Animator>().lastTrigger);
     }

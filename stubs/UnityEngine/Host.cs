@@ -218,11 +218,7 @@ namespace UnityStandIn
                 }
                 else loading.progress = Math.Min(loading.progress + 0.1f, 0.9f);
             }
-            if (sceneToLoad != null)
-            {
-                string next = sceneToLoad;
-                Load(next);
-            }
+            if (sceneToLoad != null) Load(sceneToLoad);
         }
 
         internal static void LoadScene(string scene) => sceneToLoad = scene;
