@@ -67,6 +67,7 @@ public class Advertisement : MonoBehaviour
         }
         else
         {
+            interstitialAd.Destroy();
             RequestInterstitialAd();
         }
 

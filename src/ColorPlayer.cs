@@ -22,6 +22,7 @@ public class ColorPlayer : MonoBehaviour
     public static int combo = 0;
 
     public Transform ShakeCamera;
+    private Vector3 ShakeCameraPos; // 흔들기 전 카메라 위치
 
     /// <summary>
     /// Valid shapes are 1 to 6; 0 and 7 exist only for one frame before ChangeShape wraps them.
@@ -58,6 +59,7 @@ public class ColorPlayer : MonoBehaviour
         // frozen.
         Time.timeScale = 1;
         playerHP = playerMaxHP;
+        ShakeCameraPos = ShakeCamera.localPosition;
     }
     private void Update()
     {
@@ -207,13 +209,12 @@ public class ColorPlayer : MonoBehaviour
     }
     public IEnumerator Shake(float duration, float magnitude)
     {
-        Vector3 originalpos = ShakeCamera.localPosition;
+        Vector3 originalpos = ShakeCameraPos;
         float elapsed = 0f;
         while (elapsed < duration)
         {
-            // Ends the shake early when the ending timer has run out, leaving the camera at its
-            // last offset.
-            if (Endingtime <= 0) { yield break; }
+            // Puts the camera back and ends the shake once the ending timer has run out.
+            if (Endingtime <= 0) { ShakeCamera.localPosition = originalpos; yield break; }
             float x = Random.Range(-1f, 1f) * magnitude;
             float y = Random.Range(-1f, 1f) * magnitude;
             // Writes an absolute offset around zero instead of around originalpos, so x and y snap

@@ -21,6 +21,7 @@ public class HardPlayer : MonoBehaviour
     public Image playerhpbar; // 플레이어 체력바
 
     public Transform ShakeCamera;
+    private Vector3 ShakeCameraPos; // 흔들기 전 카메라 위치
 
     public int PlayerShape = 1; // 플레이어 모양
 
@@ -46,6 +47,7 @@ public class HardPlayer : MonoBehaviour
     {
         Time.timeScale = 1;
         playerHP = playerMaxHP;
+        ShakeCameraPos = ShakeCamera.localPosition;
     }
     private void Update()
     {
@@ -174,12 +176,12 @@ public class HardPlayer : MonoBehaviour
     }
     public IEnumerator Shake(float duration, float magnitude)
     {
-        Vector3 originalpos = ShakeCamera.localPosition;
+        Vector3 originalpos = ShakeCameraPos;
         float elapsed = 0f;
         while (elapsed < duration)
         {
-            // Exits without restoring originalpos once the ending timer has run out.
-            if (Endingtime <= 0) { yield break; }
+            // Puts the camera back and ends the shake once the ending timer has run out.
+            if (Endingtime <= 0) { ShakeCamera.localPosition = originalpos; yield break; }
             float x = Random.Range(-1f, 1f) * magnitude;
             float y = Random.Range(-1f, 1f) * magnitude;
             ShakeCamera.localPosition = new Vector3(x, y, originalpos.z);

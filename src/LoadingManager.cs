@@ -50,7 +50,7 @@ public class LoadingManager : MonoBehaviour
         while (!async_operation.isDone)
         {
             // From 0.7 on, the fade-out starts once; clearing fadein keeps it from being restarted
-            // every frame.
+            // every frame and ends the fade-in.
             if (async_operation.progress >= 0.7f)
             {
 
@@ -74,9 +74,9 @@ public class LoadingManager : MonoBehaviour
     {
         if (fadeAway)
         {
-            // Alpha moves by frame time, so each fade takes about one second whatever the frame
-            // rate.
-            for (float i = 1f; i >= 0f; i -= Time.deltaTime)
+            // Alpha moves by frame time, one whole fade a second whatever the frame rate; the
+            // fade-in stops once fadein is cleared, and the fade-out goes on from the alpha it left.
+            for (float i = 1f; i >= 0f && fadein; i -= Time.deltaTime)
             {
                 fade.GetComponent<Image>().color = new Color(0, 0, 0, i);
 
@@ -85,7 +85,7 @@ public class LoadingManager : MonoBehaviour
         }
         else
         {
-            for (float i = 0; i <= 1f; i += Time.deltaTime)
+            for (float i = fade.GetComponent<Image>().color.a; i <= 1f; i += Time.deltaTime)
             {
                 fade.GetComponent<Image>().color = new Color(0, 0, 0, i);
 

@@ -14,6 +14,7 @@ public class Player : MonoBehaviour
     public Image playerhpbar;    
 
     public Transform ShakeCamera;
+    Vector3 ShakeCameraPos; // Camera place before any shake, where every shake puts it back
 
     [SerializeField] Sprite[] playerShapeImage;  //For Changing Player Image
     [SerializeField] NormalGameManager nmgm;   // For Calling Functions of NormalGameManager
@@ -36,6 +37,7 @@ public class Player : MonoBehaviour
     {
         Time.timeScale = 1; // Initialize Timescale
         playerHP = playerMaxHP; // Initialize PlayerHP
+        ShakeCameraPos = ShakeCamera.localPosition; // Keep Camera place for Shake
     }
 
     void Update()
@@ -220,15 +222,15 @@ public class Player : MonoBehaviour
     // For Making To Shake Effect!
     public IEnumerator Shake(float duration, float magnitude)
     {
-        Vector3 originalpos = ShakeCamera.localPosition ;
+        Vector3 originalpos = ShakeCameraPos;
         float elapsed = 0f;
 
         while (elapsed < duration)
         {
-            // Once the death delay has run out, it stops at once and leaves the camera where it
-            // is.
+            // Once the death delay has run out, it puts the camera back and stops at once.
             if (Endingtime <= 0)
             {
+                ShakeCamera.localPosition = originalpos;
                 yield break;
             }
             float x = Random.Range(-1f, 1f) * magnitude;
