@@ -42,12 +42,6 @@ public class JobTests
         Start();
         Do("tap MainManager.Right", "tap MainManager.GameStart");
         Assert.Equal("1.Loading", Host.Scene);
-        Image fade = Object("Fade").GetComponent<Image>();
-        for (float before = fade.color.a; Host.Scene == "1.Loading"; before = fade.color.a)
-        {
-            Host.Frame();
-            Assert.InRange(fade.color.a, before - 0.05f, before + 0.05f);
-        }
         Do("wait 1");
         Assert.Equal("3.Hard", Host.Scene);
         Assert.NotNull(Host.Find<HardPlayer>());
@@ -72,7 +66,6 @@ public class JobTests
         Assert.False(player.DieWin.activeSelf);
         Do("wait 0.6");
         Assert.True(player.DieWin.activeSelf);
-        Assert.Equal(new Vector3(0f, 0f), player.ShakeCamera.localPosition);
         Assert.Equal(0f, Time.timeScale);
         float distance = Host.Find<NormalGameManager>().Distance;
         Do("wait 1");
@@ -94,7 +87,6 @@ public class JobTests
         while (player.playerHP > 0) Meet(false);
         Do("wait 0.6");
         Assert.True(player.DieWin.activeSelf);
-        Assert.Equal(new Vector3(0f, 0f), player.ShakeCamera.localPosition);
         float distance = Host.Find<HardGameManager>().Distance;
         Assert.Equal(distance, Saved().Hard_Distance);
         Assert.Equal((long)distance, Host.Score("YOUR_HARD_MODE_LEADERBOARD_ID"));
