@@ -9,7 +9,7 @@ public class Advertisement : MonoBehaviour
     public InterstitialAd interstitialAd;
 
     public static int _5Dead;
-    public float tit;
+    public float elapsedtime;
     public string appID = "YOUR_ADMOB_APP_ID";
     public string android_banner_id = "YOUR_ADMOB_AD_UNIT_ID";
     public string ios_banner_id = "YOUR_ADMOB_AD_UNIT_ID";
@@ -30,7 +30,7 @@ public class Advertisement : MonoBehaviour
 
     public void Update()
     {
-        tit += Time.deltaTime;
+        elapsedtime += Time.deltaTime;
     }
 
 

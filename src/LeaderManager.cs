@@ -20,9 +20,9 @@ public class LeaderManager : MonoBehaviour
 
         PlayGamesPlatform.InitializeInstance(config);
         PlayGamesPlatform.Activate();
-        sighIn();
+        SignIn();
     }
-    public static void sighIn() //Login in Google Play Games Platform
+    public static void SignIn() //Login in Google Play Games Platform
     {
         Social.localUser.Authenticate((bool success) =>
         {

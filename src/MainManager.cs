@@ -55,11 +55,11 @@ public class MainManager : MonoBehaviour
             }
 
             //If Player Dead for over 5 and pass two seconds. App will popout Advertisement.
-            if (Advertisement._5Dead >= 5 && advertisement.tit >= 2f) 
+            if (Advertisement._5Dead >= 5 && advertisement.elapsedtime >= 2f) 
             {
                 advertisement.ShowInterstitialAd(); // Turn on - Advertisement Functioin
                 Advertisement._5Dead = 0; // Advertisement._5Dead = 0
-                advertisement.tit = 0; // advertisement.tit = 0
+                advertisement.elapsedtime = 0; // advertisement.elapsedtime = 0
             }
         }
         // Left and Right step the mode with no bounds; 0 wraps to 3 and 4 wraps to 1 here on the
