@@ -44,7 +44,7 @@ public class AchivementShow : MonoBehaviour
     private static IEnumerator Fade(GameObject a)
     {
         yield return new WaitForSeconds(3);
-        // Eleven steps from 1 to about 0, 0.05 s apart, end near 3.55 s, before the 5 s destroy.
+        // Ten steps from 1 down to about 0.1, 0.05 s apart, end near 3.5 s, before the 5 s destroy.
         for (float i = 1; i >= 0; i -= 0.1f)
         {
             Color c = a.GetComponent<UnityEngine.UI.Image>().color;
