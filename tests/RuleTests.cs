@@ -1,4 +1,4 @@
-// The rules that the jobs rest on, grouped.
+// The rules that the features rest on, grouped.
 using UnityStandIn;
 using Xunit;
 using static Play;

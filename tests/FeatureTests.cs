@@ -1,4 +1,4 @@
-// One short test a job of the game, through the example's scenes.
+// One short test per feature of the game, through the example's scenes.
 using System.IO;
 using UnityEngine;
 using UnityEngine.UI;
@@ -7,7 +7,7 @@ using UnityStandIn;
 using Xunit;
 using static Play;
 
-public class JobTests
+public class FeatureTests
 {
     [Fact]
     public void StartUpCreatesTheSaveAndHidesTheBackdropAfterOneSecond()
